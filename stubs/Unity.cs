@@ -7,11 +7,11 @@ namespace UnityEngine {
     }
 
     public class GameObject {
-        public void SetActive(bool value){ Debug.Log ("Active " + value); }
+        public void SetActive(bool value){ Debug.Log ("Active "+value); }
     }
 
     public static class Application {
-        public static void OpenURL(string url){ Debug.Log ("Open " + url); }
+        public static void OpenURL(string url){ Debug.Log ("Open "+url); }
     }
 
     public class MonoBehaviour {
@@ -27,7 +27,7 @@ namespace UnityEngine {
 
 namespace UnityEngine.UI {
     public class Text {
-        public string text { set { Debug.Log ("Text " + value); } }
+        public string text { set { Debug.Log ("Text "+value); } }
     }
 
     public class Button {
@@ -48,5 +48,5 @@ public class GoogleMobileAdsScript {
 }
 
 public static class Analytics {
-    public static void changeScreen(string screen){ UnityEngine.Debug.Log ("Screen " + screen); }
+    public static void changeScreen(string screen){ UnityEngine.Debug.Log ("Screen "+screen); }
 }
