@@ -37,7 +37,10 @@ namespace UnityEngine.UI {
 
 namespace UnityEngine.SceneManagement {
     public static class SceneManager {
-        public static AsyncOperation LoadSceneAsync(int sceneBuildIndex){ return new AsyncOperation (); }
+        public static AsyncOperation LoadSceneAsync(int sceneBuildIndex){
+            Debug.Log ("Load scene "+sceneBuildIndex);
+            return new AsyncOperation ();
+        }
     }
 }
 
